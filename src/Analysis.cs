@@ -30,10 +30,10 @@ namespace SelbeBex.Grammar
                 }
                 else
                 {
-                    result += s;
+                    result += s + " ";
                 }
             }
-            return result;
+            return result.Replace(": ", ":").Trim();
         }
     }
 }

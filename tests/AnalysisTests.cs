@@ -11,7 +11,7 @@ namespace SelbeBex.Grammar.Tests
         [Fact]
         public void ReturnsTheWordsAsTheCodeJoinsThem()
         {
-            Assert.Equal("define:grammarrules", Analysis.Process("define:grammar rules"));
+            Assert.Equal("define:grammar rules", Analysis.Process("define:grammar rules"));
         }
 
         [Fact]
